@@ -333,7 +333,7 @@ namespace IxnoTro.Properties {
     }
     
     /// <summary>
-    ///   Looks up a localized string similar to Nonfatal error resolving signal ReadList {0}. Note: This error will lead to subsequent errors in DMC execution -- see any additional error messages.
+    ///   Looks up a localized string similar to Nonfatal error resolving signal WriteList {0}. Note: This error will lead to subsequent errors in DMC execution -- see any additional error messages.
     /// </summary>
     public static string NonfatalErrorResolvingSignalWriteList {
       get {

@@ -386,7 +386,7 @@ namespace IxnoTro.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to is an invalid parameter under the block {0} and will not be added to the output channel. The Source is {2} and the property is {3}..
+        ///   Looks up a localized string similar to is an invalid parameter under the block {1} and will not be added to the output channel. The Source is {2} and the property is {3}..
         /// </summary>
         public static string PIDIsZeroAndWillNotBeAdded {
             get {

@@ -30,6 +30,7 @@ namespace IxnoTro.Tests
                 + "Valid match fields are: name, description and units and search patterns must be enclosed within single or double quotes.",
                 Resources.PatternSearchParas);
             Assert.Equal("There is no record to be displayed", Resources.ThereIsNoRecordToBeDisplayed);
+            Assert.StartsWith("Nonfatal error resolving signal WriteList {0}.", Resources.NonfatalErrorResolvingSignalWriteList);
         }
 
         [Fact]
@@ -37,6 +38,8 @@ namespace IxnoTro.Tests
         {
             Assert.Equal("Problem writing data! Excel_Row: “3”. Excel_Column: “7”. Last_MDB_Value: “1.5”. Tag_Name: “FIC101”",
                 string.Format(CultureInfo.InvariantCulture, Resources.ProblemWritingData, 3, 7, 1.5, "FIC101"));
+            Assert.Equal("is an invalid parameter under the block B1 and will not be added to the output channel. The Source is Feed and the property is Temp.",
+                string.Format(Resources.PIDIsZeroAndWillNotBeAdded, "Flow", "B1", "Feed", "Temp"));
         }
 
         [Fact]
