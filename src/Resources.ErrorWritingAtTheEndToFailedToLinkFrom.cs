@@ -1200,9 +1200,8 @@ namespace IxnoTro.Properties {
         
         public static string FailedToLinkFromExternalDBErr {
             get {
-                // The last property in this block follows the same pattern. A missing key yields
-                // null, so callers that concatenate or format the result must allow for a null
-                // value.
+                // A missing key yields null, so callers that concatenate or format the result
+                // must allow for a null value.
                 return ResourceManager.GetString("FailedToLinkFromExternalDBErr", resourceCulture);
             }
         }
