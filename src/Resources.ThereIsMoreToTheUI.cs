@@ -7,7 +7,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsMoreThanOneInstanceOfAspenOnLineInteractiveServiceRunningOnlyOneSuchInstanceCanBeRBBB", resourceCulture);
+                return ResourceManager.GetString("ThereIsMoreThanOneInstanceOfAspenOnLineInteractiveServiceRunningOnlyOneSuchInstanceCanBeRBBB", resourceCulture);
             }
         }
 
@@ -15,7 +15,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoApplicableTagToUpdate", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoApplicableTagToUpdate", resourceCulture);
             }
         }
 
@@ -23,7 +23,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoBadTagOnTheList", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoBadTagOnTheList", resourceCulture);
             }
         }
 
@@ -31,7 +31,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoChangeSinceThePreviousConfigurationDatabaseAbsorption", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoChangeSinceThePreviousConfigurationDatabaseAbsorption", resourceCulture);
             }
         }
 
@@ -39,7 +39,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoCIMIODeviceDefinedInCimio_logical_devicesDefForServer", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoCIMIODeviceDefinedInCimio_logical_devicesDefForServer", resourceCulture);
             }
         }
 
@@ -47,7 +47,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoConditionedDataset", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoConditionedDataset", resourceCulture);
             }
         }
 
@@ -55,7 +55,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoConditionedDatasetPleaseClickTheConditionDataButtonInThePlantDataRibbonGroupToGeBBB", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoConditionedDatasetPleaseClickTheConditionDataButtonInThePlantDataRibbonGroupToGeBBB", resourceCulture);
             }
         }
 
@@ -63,7 +63,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoDCSTagsInTheModel", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoDCSTagsInTheModel", resourceCulture);
             }
         }
 
@@ -71,7 +71,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoDifferenceBetweenConfigurationInfoAbsorbedBySSDProgramAndThatAbsorbedByCurrentEnBBB", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoDifferenceBetweenConfigurationInfoAbsorbedBySSDProgramAndThatAbsorbedByCurrentEnBBB", resourceCulture);
             }
         }
 
@@ -79,7 +79,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoDifferenceOnGlobalConditioningParameters", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoDifferenceOnGlobalConditioningParameters", resourceCulture);
             }
         }
 
@@ -87,7 +87,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoDifferenceOnTags", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoDifferenceOnTags", resourceCulture);
             }
         }
 
@@ -95,7 +95,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoDomainAvailablePleaseEnterServerNameManually", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoDomainAvailablePleaseEnterServerNameManually", resourceCulture);
             }
         }
 
@@ -103,7 +103,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoFieldInTheRecordsetNothingToBeDisplayed", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoFieldInTheRecordsetNothingToBeDisplayed", resourceCulture);
             }
         }
 
@@ -111,7 +111,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoFieldToBeLoaded", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoFieldToBeLoaded", resourceCulture);
             }
         }
 
@@ -119,7 +119,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoFormulaToBeEncrypted", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoFormulaToBeEncrypted", resourceCulture);
             }
         }
 
@@ -127,7 +127,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoLinkedSoureTagToBeLoaded", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoLinkedSoureTagToBeLoaded", resourceCulture);
             }
         }
 
@@ -135,7 +135,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoMeasurementBlockWithTags", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoMeasurementBlockWithTags", resourceCulture);
             }
         }
 
@@ -143,7 +143,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoMissingCIMIOInformationForTags", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoMissingCIMIOInformationForTags", resourceCulture);
             }
         }
 
@@ -151,7 +151,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoModelInThisProject", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoModelInThisProject", resourceCulture);
             }
         }
 
@@ -159,7 +159,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoModelRunningInRTOModeInTheProject", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoModelRunningInRTOModeInTheProject", resourceCulture);
             }
         }
 
@@ -167,7 +167,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoNeedToAbsorbConfigurationDatabaseAgain", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoNeedToAbsorbConfigurationDatabaseAgain", resourceCulture);
             }
         }
 
@@ -175,7 +175,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoNeedToReloadConfigurationInfo", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoNeedToReloadConfigurationInfo", resourceCulture);
             }
         }
 
@@ -183,7 +183,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoPendingChange", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoPendingChange", resourceCulture);
             }
         }
 
@@ -191,7 +191,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoProjectToBeCloned", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoProjectToBeCloned", resourceCulture);
             }
         }
 
@@ -199,7 +199,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRawDataForTheGivenTimeInterval", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRawDataForTheGivenTimeInterval", resourceCulture);
             }
         }
 
@@ -207,7 +207,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRawDataToBeConditioned", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRawDataToBeConditioned", resourceCulture);
             }
         }
 
@@ -215,7 +215,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRecordAssociatedWithForm", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRecordAssociatedWithForm", resourceCulture);
             }
         }
 
@@ -223,7 +223,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRecordInModelsTable", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRecordInModelsTable", resourceCulture);
             }
         }
 
@@ -231,7 +231,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRecordInPlantData", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRecordInPlantData", resourceCulture);
             }
         }
 
@@ -239,7 +239,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRecordInSetupTable", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRecordInSetupTable", resourceCulture);
             }
         }
 
@@ -247,7 +247,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRecordInTheRecordsetNothingToBeDisplayed", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRecordInTheRecordsetNothingToBeDisplayed", resourceCulture);
             }
         }
 
@@ -255,7 +255,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRecordToBeDisplayed", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRecordToBeDisplayed", resourceCulture);
             }
         }
 
@@ -263,7 +263,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRecordToBeLoaded", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRecordToBeLoaded", resourceCulture);
             }
         }
 
@@ -271,7 +271,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoRecordToBePlotted", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoRecordToBePlotted", resourceCulture);
             }
         }
 
@@ -279,7 +279,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoSelectedVariableForTheCorrespondingSolutionMode", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoSelectedVariableForTheCorrespondingSolutionMode", resourceCulture);
             }
         }
 
@@ -287,7 +287,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoSQLServerExpressInstanceOnThisMachine", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoSQLServerExpressInstanceOnThisMachine", resourceCulture);
             }
         }
 
@@ -295,7 +295,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoTag", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoTag", resourceCulture);
             }
         }
 
@@ -303,7 +303,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoTagForThisProject", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoTagForThisProject", resourceCulture);
             }
         }
 
@@ -311,7 +311,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoTagIncludedForDataConditioningRun", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoTagIncludedForDataConditioningRun", resourceCulture);
             }
         }
 
@@ -319,7 +319,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoTagThatFailedToBeValidated", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoTagThatFailedToBeValidated", resourceCulture);
             }
         }
 
@@ -327,7 +327,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoTagWithBadQuality", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoTagWithBadQuality", resourceCulture);
             }
         }
 
@@ -335,7 +335,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoTagWithBadQualityOrTagThatFailedToBeValidated", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoTagWithBadQualityOrTagThatFailedToBeValidated", resourceCulture);
             }
         }
 
@@ -343,7 +343,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNothingToRun", resourceCulture);
+                return ResourceManager.GetString("ThereIsNothingToRun", resourceCulture);
             }
         }
 
@@ -351,7 +351,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoVariable", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoVariable", resourceCulture);
             }
         }
 
@@ -359,7 +359,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoVariableForModelRunInput", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoVariableForModelRunInput", resourceCulture);
             }
         }
 
@@ -367,7 +367,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoVariableParameterLinkToBeExported", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoVariableParameterLinkToBeExported", resourceCulture);
             }
         }
 
@@ -375,7 +375,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoVariableTagLinkToBeExported", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoVariableTagLinkToBeExported", resourceCulture);
             }
         }
 
@@ -383,7 +383,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoVariableToBeExported", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoVariableToBeExported", resourceCulture);
             }
         }
 
@@ -391,7 +391,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoVariableWhitNoLink", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoVariableWhitNoLink", resourceCulture);
             }
         }
 
@@ -399,7 +399,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoVariableWhosePathEndsWith", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoVariableWhosePathEndsWith", resourceCulture);
             }
         }
 
@@ -407,7 +407,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsNoVariableWithoutAnyLink", resourceCulture);
+                return ResourceManager.GetString("ThereIsNoVariableWithoutAnyLink", resourceCulture);
             }
         }
 
@@ -415,7 +415,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereIsOnlyOneParagraphInFile", resourceCulture);
+                return ResourceManager.GetString("ThereIsOnlyOneParagraphInFile", resourceCulture);
             }
         }
 
@@ -423,7 +423,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereMustBe4Or5FieldsForLine", resourceCulture);
+                return ResourceManager.GetString("ThereMustBe4Or5FieldsForLine", resourceCulture);
             }
         }
 
@@ -431,7 +431,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereMustBeExactly6Arguments", resourceCulture);
+                return ResourceManager.GetString("ThereMustBeExactly6Arguments", resourceCulture);
             }
         }
 
@@ -439,7 +439,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheRequestedLengthOfTheOutputArrayIsGreaterThanTheLengthOfTheInputArray", resourceCulture);
+                return ResourceManager.GetString("TheRequestedLengthOfTheOutputArrayIsGreaterThanTheLengthOfTheInputArray", resourceCulture);
             }
         }
 
@@ -447,7 +447,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereShouldBeMoreThanTwoFieldsForAVariableLine", resourceCulture);
+                return ResourceManager.GetString("ThereShouldBeMoreThanTwoFieldsForAVariableLine", resourceCulture);
             }
         }
 
@@ -455,7 +455,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereShouldBeOnlyOneRecordForTheSQLStatementOf", resourceCulture);
+                return ResourceManager.GetString("ThereShouldBeOnlyOneRecordForTheSQLStatementOf", resourceCulture);
             }
         }
 
@@ -463,7 +463,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereSNoVariableInTheGrid", resourceCulture);
+                return ResourceManager.GetString("ThereSNoVariableInTheGrid", resourceCulture);
             }
         }
 
@@ -471,7 +471,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheResultingProjectPathHasMoreThanCharactersToCloneThisProjectPleaseManuallyMakeACopyOfThBBB", resourceCulture);
+                return ResourceManager.GetString("TheResultingProjectPathHasMoreThanCharactersToCloneThisProjectPleaseManuallyMakeACopyOfThBBB", resourceCulture);
             }
         }
 
@@ -479,7 +479,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheRetrievedProjectObjectIsNullTheProjectMayNoLongerExistDoYouWantToRemoveThisShortcut", resourceCulture);
+                return ResourceManager.GetString("TheRetrievedProjectObjectIsNullTheProjectMayNoLongerExistDoYouWantToRemoveThisShortcut", resourceCulture);
             }
         }
 
@@ -487,7 +487,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheRetrievedValueForIsBlank", resourceCulture);
+                return ResourceManager.GetString("TheRetrievedValueForIsBlank", resourceCulture);
             }
         }
 
@@ -495,7 +495,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheRetrievedVariableNameDoesNotExistInTheCurrentVariableNameCollection", resourceCulture);
+                return ResourceManager.GetString("TheRetrievedVariableNameDoesNotExistInTheCurrentVariableNameCollection", resourceCulture);
             }
         }
 
@@ -503,7 +503,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheRetrievedVariableNameDoesNotMatchThePassedInValue", resourceCulture);
+                return ResourceManager.GetString("TheRetrievedVariableNameDoesNotMatchThePassedInValue", resourceCulture);
             }
         }
 
@@ -511,7 +511,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereWasErrorResolvingImpInputList", resourceCulture);
+                return ResourceManager.GetString("ThereWasErrorResolvingImpInputList", resourceCulture);
             }
         }
 
@@ -519,7 +519,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereWasErrorResolvingOutputList", resourceCulture);
+                return ResourceManager.GetString("ThereWasErrorResolvingOutputList", resourceCulture);
             }
         }
 
@@ -527,7 +527,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereWasErrorResolvingReadList", resourceCulture);
+                return ResourceManager.GetString("ThereWasErrorResolvingReadList", resourceCulture);
             }
         }
 
@@ -535,7 +535,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereWasErrorResolvingSignalReadList", resourceCulture);
+                return ResourceManager.GetString("ThereWasErrorResolvingSignalReadList", resourceCulture);
             }
         }
 
@@ -543,7 +543,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereWasErrorResolvingSSDAvgIOReadList", resourceCulture);
+                return ResourceManager.GetString("ThereWasErrorResolvingSSDAvgIOReadList", resourceCulture);
             }
         }
 
@@ -551,7 +551,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("ThereWillBeNoNameConflictAfterRenaming", resourceCulture);
+                return ResourceManager.GetString("ThereWillBeNoNameConflictAfterRenaming", resourceCulture);
             }
         }
 
@@ -559,7 +559,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSampleSizeIsTooSmallPleaseCheckDataInput", resourceCulture);
+                return ResourceManager.GetString("TheSampleSizeIsTooSmallPleaseCheckDataInput", resourceCulture);
             }
         }
 
@@ -567,7 +567,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSampleSizeIsTooSmallPleaseCheckDataInput2", resourceCulture);
+                return ResourceManager.GetString("TheSampleSizeIsTooSmallPleaseCheckDataInput2", resourceCulture);
             }
         }
 
@@ -575,7 +575,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSearchFiltersForFilesAreNotAllowedForFoldersContainingOnLineOrOffLine", resourceCulture);
+                return ResourceManager.GetString("TheSearchFiltersForFilesAreNotAllowedForFoldersContainingOnLineOrOffLine", resourceCulture);
             }
         }
 
@@ -583,7 +583,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSecondLineInFileShouldContainExactlySixFieldsDelimitedByCommas", resourceCulture);
+                return ResourceManager.GetString("TheSecondLineInFileShouldContainExactlySixFieldsDelimitedByCommas", resourceCulture);
             }
         }
 
@@ -591,7 +591,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSecondLineInFileShouldStatWithApplicationName", resourceCulture);
+                return ResourceManager.GetString("TheSecondLineInFileShouldStatWithApplicationName", resourceCulture);
             }
         }
 
@@ -599,7 +599,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedDataHasBeenCleanedUpSuccessfully", resourceCulture);
+                return ResourceManager.GetString("TheSelectedDataHasBeenCleanedUpSuccessfully", resourceCulture);
             }
         }
 
@@ -607,7 +607,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedDataSetsAndHaveStartDateTimeAndEndDateTimeThatOverlap", resourceCulture);
+                return ResourceManager.GetString("TheSelectedDataSetsAndHaveStartDateTimeAndEndDateTimeThatOverlap", resourceCulture);
             }
         }
 
@@ -615,7 +615,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedHistoryFolderMayNoLongerInMemoryAnyMore", resourceCulture);
+                return ResourceManager.GetString("TheSelectedHistoryFolderMayNoLongerInMemoryAnyMore", resourceCulture);
             }
         }
 
@@ -623,7 +623,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedItemPropertyOfCboUnitTypeIsNull", resourceCulture);
+                return ResourceManager.GetString("TheSelectedItemPropertyOfCboUnitTypeIsNull", resourceCulture);
             }
         }
 
@@ -631,7 +631,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedPathIsNotOnALocalDrive", resourceCulture);
+                return ResourceManager.GetString("TheSelectedPathIsNotOnALocalDrive", resourceCulture);
             }
         }
 
@@ -639,7 +639,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedProjectLocationIsUserAccountSpecificAndIsNotAccessibleToTheUserAccountUsedForSBBB", resourceCulture);
+                return ResourceManager.GetString("TheSelectedProjectLocationIsUserAccountSpecificAndIsNotAccessibleToTheUserAccountUsedForSBBB", resourceCulture);
             }
         }
 
@@ -647,7 +647,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableAlreadyServesAsAManipulatedVariableForAnotherVariable", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableAlreadyServesAsAManipulatedVariableForAnotherVariable", resourceCulture);
             }
         }
 
@@ -655,7 +655,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableHasAlreadyServedAsAParameterPairForAVariableAndThereforeCannotBeUsedAsBBB", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableHasAlreadyServedAsAParameterPairForAVariableAndThereforeCannotBeUsedAsBBB", resourceCulture);
             }
         }
 
@@ -663,7 +663,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableHasAlreadyServedAsASecondaryMeasurementPairForAVariableAndThereforeCanBBB", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableHasAlreadyServedAsASecondaryMeasurementPairForAVariableAndThereforeCanBBB", resourceCulture);
             }
         }
 
@@ -671,7 +671,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableHasAlreadyServedAsASecondaryMeasurementPairForAVariableAndThereforeCanCCC", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableHasAlreadyServedAsASecondaryMeasurementPairForAVariableAndThereforeCanCCC", resourceCulture);
             }
         }
 
@@ -679,7 +679,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableHasAParameterPairAndThereforeCannotBeUsedAsAParameterPair", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableHasAParameterPairAndThereforeCannotBeUsedAsAParameterPair", resourceCulture);
             }
         }
 
@@ -687,7 +687,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableHasAParameterPairAndThereforeCannotBeUsedAsASecondaryMeasurementPair", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableHasAParameterPairAndThereforeCannotBeUsedAsASecondaryMeasurementPair", resourceCulture);
             }
         }
 
@@ -695,7 +695,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableHasASecondaryMeasurementPairAndThereforeCannotBeUsedAsAParameterPair", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableHasASecondaryMeasurementPairAndThereforeCannotBeUsedAsAParameterPair", resourceCulture);
             }
         }
 
@@ -703,7 +703,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableHasASecondaryMeasurementPairAndThereforeCannotBeUsedAsASecondaryMeasurBBB", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableHasASecondaryMeasurementPairAndThereforeCannotBeUsedAsASecondaryMeasurBBB", resourceCulture);
             }
         }
 
@@ -711,7 +711,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableItselfIsAControlledVariableAndThereforeCannotServeAsAManipulatedVariable", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableItselfIsAControlledVariableAndThereforeCannotServeAsAManipulatedVariable", resourceCulture);
             }
         }
 
@@ -719,7 +719,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSelectedVariableServesAsAParameterPairForAVariableAndThereforeCannotHaveAParameterPaiBBB", resourceCulture);
+                return ResourceManager.GetString("TheSelectedVariableServesAsAParameterPairForAVariableAndThereforeCannotHaveAParameterPaiBBB", resourceCulture);
             }
         }
 
@@ -727,7 +727,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSnapshotTypeIsNotRecognized", resourceCulture);
+                return ResourceManager.GetString("TheSnapshotTypeIsNotRecognized", resourceCulture);
             }
         }
 
@@ -735,7 +735,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSnapshotVariableNoLongerExists", resourceCulture);
+                return ResourceManager.GetString("TheSnapshotVariableNoLongerExists", resourceCulture);
             }
         }
 
@@ -743,7 +743,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSolverIsBusy", resourceCulture);
+                return ResourceManager.GetString("TheSolverIsBusy", resourceCulture);
             }
         }
 
@@ -751,7 +751,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSolverIsOnHold", resourceCulture);
+                return ResourceManager.GetString("TheSolverIsOnHold", resourceCulture);
             }
         }
 
@@ -759,7 +759,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSortOrderCollectionDoesNotContainKey", resourceCulture);
+                return ResourceManager.GetString("TheSortOrderCollectionDoesNotContainKey", resourceCulture);
             }
         }
 
@@ -767,7 +767,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSourceOfTheVariablesAreNotFromLaunchedAspenPlusOrHYSYSModel", resourceCulture);
+                return ResourceManager.GetString("TheSourceOfTheVariablesAreNotFromLaunchedAspenPlusOrHYSYSModel", resourceCulture);
             }
         }
 
@@ -775,7 +775,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSourceOfTheVariablesAreNotFromTheHYSYSModelLaunchedByAspenOnLine", resourceCulture);
+                return ResourceManager.GetString("TheSourceOfTheVariablesAreNotFromTheHYSYSModelLaunchedByAspenOnLine", resourceCulture);
             }
         }
 
@@ -783,7 +783,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSourceUnitsNameYouEnteredIsLongerThanTheMaximumAllowableLengthPleaseEnterAShorterUnits", resourceCulture);
+                return ResourceManager.GetString("TheSourceUnitsNameYouEnteredIsLongerThanTheMaximumAllowableLengthPleaseEnterAShorterUnits", resourceCulture);
             }
         }
 
@@ -791,7 +791,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecificationForNumberOfInputsCannotBeParsedAsAnInteger", resourceCulture);
+                return ResourceManager.GetString("TheSpecificationForNumberOfInputsCannotBeParsedAsAnInteger", resourceCulture);
             }
         }
 
@@ -799,7 +799,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecificationForNumberOfOutputsCannotBeParsedAsAnInteger", resourceCulture);
+                return ResourceManager.GetString("TheSpecificationForNumberOfOutputsCannotBeParsedAsAnInteger", resourceCulture);
             }
         }
 
@@ -807,7 +807,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecifiedNameAlreadyExistsPleaseSpecifyADifferentName", resourceCulture);
+                return ResourceManager.GetString("TheSpecifiedNameAlreadyExistsPleaseSpecifyADifferentName", resourceCulture);
             }
         }
 
@@ -815,7 +815,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecifiedNameContainsIllegalCharactersPleaseSpecifyADifferentName", resourceCulture);
+                return ResourceManager.GetString("TheSpecifiedNameContainsIllegalCharactersPleaseSpecifyADifferentName", resourceCulture);
             }
         }
 
@@ -823,7 +823,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecifiedNameContainsOneOrMoreInvalidPathCharacters", resourceCulture);
+                return ResourceManager.GetString("TheSpecifiedNameContainsOneOrMoreInvalidPathCharacters", resourceCulture);
             }
         }
 
@@ -831,7 +831,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecifiedProjectNameContainsAnInvalidCharacter", resourceCulture);
+                return ResourceManager.GetString("TheSpecifiedProjectNameContainsAnInvalidCharacter", resourceCulture);
             }
         }
 
@@ -839,7 +839,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecifiedProjectNameContainsOneOrMoreInvalidCharacters", resourceCulture);
+                return ResourceManager.GetString("TheSpecifiedProjectNameContainsOneOrMoreInvalidCharacters", resourceCulture);
             }
         }
 
@@ -847,7 +847,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecifiedStringIsAnInvalidNameForADOXDataTypeEnum", resourceCulture);
+                return ResourceManager.GetString("TheSpecifiedStringIsAnInvalidNameForADOXDataTypeEnum", resourceCulture);
             }
         }
 
@@ -855,7 +855,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecifiedTypeIsNotAnEnum", resourceCulture);
+                return ResourceManager.GetString("TheSpecifiedTypeIsNotAnEnum", resourceCulture);
             }
         }
 
@@ -863,7 +863,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecifiedValueIsNotAValidValueFor", resourceCulture);
+                return ResourceManager.GetString("TheSpecifiedValueIsNotAValidValueFor", resourceCulture);
             }
         }
 
@@ -871,7 +871,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSpecifiedWorkingFolderContainsOneOrMoreInvalidPathCharacters", resourceCulture);
+                return ResourceManager.GetString("TheSpecifiedWorkingFolderContainsOneOrMoreInvalidPathCharacters", resourceCulture);
             }
         }
 
@@ -879,7 +879,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheStartOrEndTimeOfTheSliceOverlapedWithTheExistingSlice", resourceCulture);
+                return ResourceManager.GetString("TheStartOrEndTimeOfTheSliceOverlapedWithTheExistingSlice", resourceCulture);
             }
         }
 
@@ -887,7 +887,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheStartTimeIsLaterThanTheEndTimeOf", resourceCulture);
+                return ResourceManager.GetString("TheStartTimeIsLaterThanTheEndTimeOf", resourceCulture);
             }
         }
 
@@ -895,7 +895,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheStatusOfPreConditionTagIsBadModelWillNotRun", resourceCulture);
+                return ResourceManager.GetString("TheStatusOfPreConditionTagIsBadModelWillNotRun", resourceCulture);
             }
         }
 
@@ -903,7 +903,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheSyntaxOfThisCommandIs", resourceCulture);
+                return ResourceManager.GetString("TheSyntaxOfThisCommandIs", resourceCulture);
             }
         }
 
@@ -911,7 +911,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTableDoesNotHaveMIDField", resourceCulture);
+                return ResourceManager.GetString("TheTableDoesNotHaveMIDField", resourceCulture);
             }
         }
 
@@ -919,7 +919,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTableDoesNotHaveNameField", resourceCulture);
+                return ResourceManager.GetString("TheTableDoesNotHaveNameField", resourceCulture);
             }
         }
 
@@ -927,7 +927,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagDescriptionContainsInvalidCharacter", resourceCulture);
+                return ResourceManager.GetString("TheTagDescriptionContainsInvalidCharacter", resourceCulture);
             }
         }
 
@@ -935,7 +935,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagFormulaContainsInvalidCharacter", resourceCulture);
+                return ResourceManager.GetString("TheTagFormulaContainsInvalidCharacter", resourceCulture);
             }
         }
 
@@ -943,7 +943,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIDOfTheTagForStoringModelRunStatusForModelDoesNotExistInDictionary", resourceCulture);
+                return ResourceManager.GetString("TheTagIDOfTheTagForStoringModelRunStatusForModelDoesNotExistInDictionary", resourceCulture);
             }
         }
 
@@ -951,7 +951,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIDOfTheTagForStoringTheConsecutiveNumberOfSuccessfulRunsForModelDoesNotExistInDictiBBB", resourceCulture);
+                return ResourceManager.GetString("TheTagIDOfTheTagForStoringTheConsecutiveNumberOfSuccessfulRunsForModelDoesNotExistInDictiBBB", resourceCulture);
             }
         }
 
@@ -959,7 +959,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIDOfTheTagForStoringTheDateOfTheLastSuccessfulRunsForModelDoesNotExistInDictionary", resourceCulture);
+                return ResourceManager.GetString("TheTagIDOfTheTagForStoringTheDateOfTheLastSuccessfulRunsForModelDoesNotExistInDictionary", resourceCulture);
             }
         }
 
@@ -967,7 +967,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIDOfTheTagForStoringTheTimeOfTheLastSuccessfulRunsForModelDoesNotExistInDictionary", resourceCulture);
+                return ResourceManager.GetString("TheTagIDOfTheTagForStoringTheTimeOfTheLastSuccessfulRunsForModelDoesNotExistInDictionary", resourceCulture);
             }
         }
 
@@ -975,7 +975,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIDOfTheTagToResetAfterSuccessfulRunForModelDoesNotExistInDictionary", resourceCulture);
+                return ResourceManager.GetString("TheTagIDOfTheTagToResetAfterSuccessfulRunForModelDoesNotExistInDictionary", resourceCulture);
             }
         }
 
@@ -983,7 +983,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIsReferencedByAModel", resourceCulture);
+                return ResourceManager.GetString("TheTagIsReferencedByAModel", resourceCulture);
             }
         }
 
@@ -991,7 +991,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIsReferencedByAnotherTagGoToTheLinksSheetInThisTagSSpecificationViewToSeeLinkedTagS", resourceCulture);
+                return ResourceManager.GetString("TheTagIsReferencedByAnotherTagGoToTheLinksSheetInThisTagSSpecificationViewToSeeLinkedTagS", resourceCulture);
             }
         }
 
@@ -999,7 +999,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIsReferencedByAVariableGoToTheLinksSheetInThisTagSSpecificationViewToSeeLinkedVariaBBB", resourceCulture);
+                return ResourceManager.GetString("TheTagIsReferencedByAVariableGoToTheLinksSheetInThisTagSSpecificationViewToSeeLinkedVariaBBB", resourceCulture);
             }
         }
 
@@ -1007,7 +1007,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIsReferencedByOthersItsTagTypeCannotBeChanged", resourceCulture);
+                return ResourceManager.GetString("TheTagIsReferencedByOthersItsTagTypeCannotBeChanged", resourceCulture);
             }
         }
 
@@ -1015,7 +1015,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagIsUsedAsASignalTagAndCannotBeDeleted", resourceCulture);
+                return ResourceManager.GetString("TheTagIsUsedAsASignalTagAndCannotBeDeleted", resourceCulture);
             }
         }
 
@@ -1023,7 +1023,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagNameContainsInvalidCharacter", resourceCulture);
+                return ResourceManager.GetString("TheTagNameContainsInvalidCharacter", resourceCulture);
             }
         }
 
@@ -1031,7 +1031,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagNameYouChangedToIsAlreadyInTheDatabase", resourceCulture);
+                return ResourceManager.GetString("TheTagNameYouChangedToIsAlreadyInTheDatabase", resourceCulture);
             }
         }
 
@@ -1039,7 +1039,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagNameYouEnteredIsLongerThanTheMaximumAllowableLengthPleaseEnterAShorterName", resourceCulture);
+                return ResourceManager.GetString("TheTagNameYouEnteredIsLongerThanTheMaximumAllowableLengthPleaseEnterAShorterName", resourceCulture);
             }
         }
 
@@ -1047,7 +1047,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagYouAddedIsAlreadyDefinedInThisProject", resourceCulture);
+                return ResourceManager.GetString("TheTagYouAddedIsAlreadyDefinedInThisProject", resourceCulture);
             }
         }
 
@@ -1055,7 +1055,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTagYouAddedIsAlreadyInTheList", resourceCulture);
+                return ResourceManager.GetString("TheTagYouAddedIsAlreadyInTheList", resourceCulture);
             }
         }
 
@@ -1063,7 +1063,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTextContainsInvalidCharacter", resourceCulture);
+                return ResourceManager.GetString("TheTextContainsInvalidCharacter", resourceCulture);
             }
         }
 
@@ -1071,7 +1071,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTextYouTypedInIsLongerThanTheMaximumAllowableLengthOfTextPleaseTypeInAShorterText", resourceCulture);
+                return ResourceManager.GetString("TheTextYouTypedInIsLongerThanTheMaximumAllowableLengthOfTextPleaseTypeInAShorterText", resourceCulture);
             }
         }
 
@@ -1079,7 +1079,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheThirdFieldInTheSecondLineInFileShouldBeNumberOfInputs", resourceCulture);
+                return ResourceManager.GetString("TheThirdFieldInTheSecondLineInFileShouldBeNumberOfInputs", resourceCulture);
             }
         }
 
@@ -1087,7 +1087,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheThirdFieldInTheSecondLineInFileShouldBeNumberOfOutputs", resourceCulture);
+                return ResourceManager.GetString("TheThirdFieldInTheSecondLineInFileShouldBeNumberOfOutputs", resourceCulture);
             }
         }
 
@@ -1095,7 +1095,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheThresholdFileAgeMustBeSpecified", resourceCulture);
+                return ResourceManager.GetString("TheThresholdFileAgeMustBeSpecified", resourceCulture);
             }
         }
 
@@ -1103,7 +1103,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheTimestampsForTheFollowingTwoLinesAreNotInAnAscendingOrder", resourceCulture);
+                return ResourceManager.GetString("TheTimestampsForTheFollowingTwoLinesAreNotInAnAscendingOrder", resourceCulture);
             }
         }
 
@@ -1111,7 +1111,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheUIMustBeConnectedToAnAspenOnLineProjectFirst", resourceCulture);
+                return ResourceManager.GetString("TheUIMustBeConnectedToAnAspenOnLineProjectFirst", resourceCulture);
             }
         }
 
@@ -1119,7 +1119,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheUIMustBeConnectedToAnAspenOnLineProjectFirstOneApproachIsToCreateANewProject", resourceCulture);
+                return ResourceManager.GetString("TheUIMustBeConnectedToAnAspenOnLineProjectFirstOneApproachIsToCreateANewProject", resourceCulture);
             }
         }
 
@@ -1127,7 +1127,7 @@ namespace IxnoTro.Properties
         {
             get
             {
-                return global::IxnoTro.Properties.Resources.ResourceManager.GetString("TheUIMustBeConnectedToAnAspenOnLineProjectFirstPleaseEitherConnectToAnExistingOneOrCreateBBB", resourceCulture);
+                return ResourceManager.GetString("TheUIMustBeConnectedToAnAspenOnLineProjectFirstPleaseEitherConnectToAnExistingOneOrCreateBBB", resourceCulture);
             }
         }
     }
