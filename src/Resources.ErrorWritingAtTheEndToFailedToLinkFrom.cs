@@ -164,7 +164,7 @@ namespace IxnoTro.Properties {
         
         /// <summary>
         /// The digits embedded in this key are part of the entry name and must stay as they are.
-        /// The next property, at line 146, shares the same text after the digits, so the digits
+        /// The key with 77985 in its place shares the same text after the digits, so the digits
         /// alone tell the two entries apart.
         /// </summary>
         public static string EventOccurredInRunModelProcedureCybercode77572ClientTriedToRunAndFailedDueToTagNotHavingABBB {
@@ -191,7 +191,7 @@ namespace IxnoTro.Properties {
         }
         
         /// <summary>
-        /// Only the embedded digits distinguish this key from the one at line 128. Swapping the two
+        /// Only the embedded digits distinguish this key from the one with 77572. Swapping the two
         /// properties' key strings would silently show the other message.
         /// </summary>
         public static string EventOccurredInRunModelProcedureCybercode77985ClientTriedToRunAndFailedDueToTagNotHavingABBB {
@@ -251,7 +251,7 @@ namespace IxnoTro.Properties {
         }
         
         /// <summary>
-        /// ExceededValidityLimit and ExceedsValLimit at line 193 are two distinct entries. Either
+        /// ExceededValidityLimit and ExceedsValLimit are two distinct entries. Either
         /// can be missing in a given culture independently of the other, and the fallback then
         /// applies to that entry alone.
         /// </summary>
@@ -357,7 +357,7 @@ namespace IxnoTro.Properties {
         }
         
         /// <summary>
-        /// ExcludedCriticalVariable and ExcludedNonCriticalVariable at line 288 are separate
+        /// ExcludedCriticalVariable and ExcludedNonCriticalVariable are separate
         /// entries. Each culture may translate either, both or neither, with the neutral text used
         /// for whichever is absent.
         /// </summary>
@@ -387,7 +387,7 @@ namespace IxnoTro.Properties {
         
         /// <summary>
         /// ExcludingContributionsFromExcludedTagSections and ExcludingImpactFromExcludedTagSections
-        /// at line 306 differ in one word. Both keys must stay distinct to keep their texts apart.
+        /// differ in one word. Both keys must stay distinct to keep their texts apart.
         /// </summary>
         public static string ExcludingContributionsFromExcludedTagSections {
             get {
@@ -464,7 +464,7 @@ namespace IxnoTro.Properties {
         }
         
         /// <summary>
-        /// This key starts with "EXIO", while the one at line 360 starts with "ExIO". Each matches
+        /// This key starts with "EXIO", while ExIOMapProblemLoadingOPTCaseDCSXFile starts with "ExIO". Each matches
         /// its own entry only, so the two spellings must not be unified.
         /// </summary>
         public static string EXIORawStatusCodeReturnedFromExIOLoad {
@@ -510,7 +510,7 @@ namespace IxnoTro.Properties {
         }
         
         /// <summary>
-        /// This entry and the one at line 414 differ only in "UnitOfUnitType" versus
+        /// This entry and the UnitTypeName one differ only in "UnitOfUnitType" versus
         /// "UnitTypeName". They are separate texts, and each is looked up on its own.
         /// </summary>
         public static string ExpectedOneOrZeroNumberOfRowsForUnitOfUnitTypeWhileThereAreRows {
@@ -626,8 +626,8 @@ namespace IxnoTro.Properties {
         }
         
         /// <summary>
-        /// The "CTRLE" suffix belongs to this key and to the two related export keys at lines 522
-        /// and 540. Each of the three is looked up separately.
+        /// The "CTRLE" suffix belongs to this key and to ExportTagsCTRLE and
+        /// ExportVariableCTRLE. Each of the three is looked up separately.
         /// </summary>
         public static string ExportProjectCTRLE {
             get {
